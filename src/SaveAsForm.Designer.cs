@@ -41,7 +41,7 @@ namespace SizePosition
             SaveAs.TabIndex = 2;
             SaveAs.Text = "Save";
             SaveAs.UseVisualStyleBackColor = true;
-            SaveAs.Click += new System.EventHandler(button1_Click);
+            SaveAs.Click += new System.EventHandler(SaveAs_Click);
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(376, 91);

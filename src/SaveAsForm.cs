@@ -15,7 +15,7 @@ namespace SizePosition
         /// Stores the raw text before closing, so an empty or whitespace name still comes back with
         /// OK.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void SaveAs_Click(object sender, EventArgs e)
         {
             saveAsName = textSaveAs.Text;
             // Setting DialogResult closes a modal dialog by itself, so the caller sees OK.
